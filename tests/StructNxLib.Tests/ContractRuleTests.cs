@@ -19,11 +19,7 @@ namespace StructNxLib.Tests
             Assert.NotEmpty(contracts);
             foreach (var type in contracts)
             {
-                var serializer = new DataContractSerializer(type);
-                using var stream = new MemoryStream();
-                serializer.WriteObject(stream, Activator.CreateInstance(type));
-                stream.Position = 0;
-                var read = serializer.ReadObject(stream);
+                var read = JobRoundTripTests.RoundTrip(type, Activator.CreateInstance(type));
                 Assert.IsType(type, read);
                 if (type.IsEnum)
                     Assert.Equal(0, Convert.ToInt32(read));

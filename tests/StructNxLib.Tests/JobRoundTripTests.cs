@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
@@ -8,14 +9,16 @@ namespace StructNxLib.Tests
     // One test a job: the job's outer shapes, filled, go through DataContractSerializer and are read back.
     public class JobRoundTripTests
     {
-        internal static T RoundTrip<T>(T value)
+        internal static object RoundTrip(Type type, object value)
         {
-            var serializer = new DataContractSerializer(typeof(T));
+            var serializer = new DataContractSerializer(type);
             using var stream = new MemoryStream();
             serializer.WriteObject(stream, value);
             stream.Position = 0;
-            return (T)serializer.ReadObject(stream);
+            return serializer.ReadObject(stream);
         }
+
+        static T RoundTrip<T>(T value) => (T)RoundTrip(typeof(T), value);
 
         static TIMESTAMP_INFO Tm(long secs) => new TIMESTAMP_INFO { Tm_Secs = secs, Tm_Str = "20261213 10:00:0" + secs % 10 };
 
